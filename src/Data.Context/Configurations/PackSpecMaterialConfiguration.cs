@@ -1,0 +1,24 @@
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Shared.Data.Entities;
+using Shared.Data.Enums;
+
+namespace Shared.Data.Configurations
+{
+    internal class PackSpecMaterialConfiguration : BaseEntityConfiguration<PackSpecMaterial>
+    {
+        public override void Configure(EntityTypeBuilder<PackSpecMaterial> builder)
+        {
+            base.Configure(builder);
+            builder.Property(psm => psm.PackSpecMaterialType).IsRequired().HasConversion<string>().HasDefaultValue(PackSpecMaterialType.Pallet);
+            builder.Property(d => d.Quantity).HasPrecision(18, 6).HasColumnType("NUMERIC");
+            builder.Property(d => d.QuantityPerLayer).HasPrecision(18, 6).HasColumnType("NUMERIC");
+            builder.Property(d => d.SeparatorQuantityPerLayer).HasPrecision(18, 6).HasColumnType("NUMERIC");
+            builder.HasOne(psm => psm.Product).WithMany().HasForeignKey(psm => psm.ProductId).OnDelete(DeleteBehavior.Restrict);
+            builder.HasOne(psm => psm.UOM).WithMany().HasForeignKey(psm => psm.UOMId).OnDelete(DeleteBehavior.Restrict);
+            builder.HasOne(psm => psm.SeparatorProduct).WithMany().HasForeignKey(psm => psm.SeparatorProductId).OnDelete(DeleteBehavior.Restrict);
+            builder.HasOne(psm => psm.SeparatorUOM).WithMany().HasForeignKey(psm => psm.SeparatorUOMId).OnDelete(DeleteBehavior.Restrict);
+
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Shared.Data.Entities;
+
+namespace Shared.Data.Configurations;
+
+internal class ProductionStateConfiguration : BaseEntityConfiguration<ProductionState>
+{
+    public override void Configure(EntityTypeBuilder<ProductionState> builder)
+    {
+        base.Configure(builder);
+
+        builder.Property(ps => ps.Code).IsRequired();
+        builder.Property(ps => ps.Name).IsRequired();
+        builder.Property(ps => ps.Color).IsRequired();
+    }
+}

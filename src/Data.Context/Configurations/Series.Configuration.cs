@@ -1,0 +1,14 @@
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+using Shared.Data.Entities;
+
+namespace Shared.Data.Configurations;
+
+internal class SeriesConfiguration : BaseEntityConfiguration<Series>
+{
+    public override void Configure(EntityTypeBuilder<Series> builder)
+    {
+        base.Configure(builder);
+
+        builder.Property(s => s.Code).HasMaxLength(3);
+    }
+}

@@ -1,0 +1,11 @@
+namespace Shared.Data.Interfaces
+{
+	public interface IMigrationService
+	{
+		void ApplyPendingMigrations();
+
+		void RollbackTo(string targetShortNameOrFullId);
+
+		void RollbackSteps(int steps);
+	}
+}

@@ -1,0 +1,10 @@
+using Shared.Data.Entities;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace Shared.Data.Configurations
+{
+    internal class EggProductionSystemConfiguration : BaseEntityConfiguration<EggProductionSystem>
+    {        
+    }
+}

@@ -1,0 +1,17 @@
+using Shared.Data.Entities;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace Shared.Data.Configurations
+{
+    internal class EggSizeConfiguration : BaseEntityConfiguration<EggSize>
+    {
+        public override void Configure(EntityTypeBuilder<EggSize> builder)
+        {
+            base.Configure(builder);
+
+            builder.Property(d => d.MinWeight).HasPrecision(18, 6).HasColumnType("NUMERIC");
+            builder.Property(d => d.MaxWeight).HasPrecision(18, 6).HasColumnType("NUMERIC");
+        }
+    }
+}

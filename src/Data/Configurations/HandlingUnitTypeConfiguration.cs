@@ -1,0 +1,13 @@
+using Shared.Data.Entities;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace Shared.Data.Configurations
+{
+    internal class HandlingUnitTypeConfiguration : BaseEntityConfiguration<HandlingUnitType>
+    {
+        public HandlingUnitTypeConfiguration()
+        {
+        }
+    }
+}

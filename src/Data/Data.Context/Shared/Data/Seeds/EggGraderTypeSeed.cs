@@ -1,0 +1,19 @@
+using Microsoft.EntityFrameworkCore;
+using Shared.Data.Entities;
+
+namespace Shared.Data.Seeds;
+
+internal class EggGraderTypeSeed
+{
+    public static void Seed(ModelBuilder modelBuilder)
+    {
+        modelBuilder.Entity<EggGraderType>().HasData(
+             new EggGraderType
+             {
+                 Id = Guid.Parse("FEA8F5CC-C27B-4EA9-8A86-68D7ED0812E9"),
+                 Code = "moba",
+                 Name = "Moba"
+             }
+            );
+    }
+}

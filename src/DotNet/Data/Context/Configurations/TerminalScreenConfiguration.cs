@@ -1,0 +1,10 @@
+using Microsoft.EntityFrameworkCore;
+using Shared.Data.Entities;
+using Microsoft.EntityFrameworkCore.Metadata.Builders;
+
+namespace Shared.Data.Configurations
+{
+	internal class TerminalScreenConfiguration : BaseEntityConfiguration<TerminalScreen>
+	{
+	}
+}
