@@ -1,0 +1,8 @@
+using Shared.Data.Entities;
+
+namespace Shared.Data.Configurations
+{
+    internal class CarrierConfiguration : BaseEntityConfiguration<Carrier>
+    {
+    }
+}

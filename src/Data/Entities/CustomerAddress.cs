@@ -1,0 +1,7 @@
+namespace Shared.Data.Entities;
+
+public class CustomerAddress : BaseEntity
+{
+    public Guid CustomerId { get; set; }
+    public Guid AddressId { get; set; }
+}

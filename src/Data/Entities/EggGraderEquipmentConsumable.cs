@@ -1,0 +1,12 @@
+namespace Shared.Data.Entities;
+
+public class EggGraderEquipmentConsumable : BaseEntity
+{
+    public Guid EggGraderEquipmentId { get; set; }
+    public EggGraderEquipment? EggGraderEquipment { get; set; }
+    public decimal RatePerThousandEggs { get; set; }
+    public Guid? ProductId { get; set; }
+    public Product? Product { get; set; }
+    public Guid? UOMId { get; set; }
+    public UOM? UOM { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace Data.Entities.Enums;
+
+public enum StockMovementType
+{
+    In,
+    Out
+}

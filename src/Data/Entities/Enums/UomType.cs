@@ -1,0 +1,8 @@
+namespace Data.Entities.Enums;
+
+public enum UomType
+{
+    Reference,
+    Bigger,
+    Smaller
+}

@@ -1,0 +1,21 @@
+using Shared.Data.Enums;
+
+namespace Shared.Data.Entities;
+
+public class PackSpecMaterial : BaseEntity
+{
+    public Guid? PackSpecLevelId { get; set; }
+    public PackSpecLevel? PackSpecLevel { get; set; }
+    public PackSpecMaterialType PackSpecMaterialType { get; set; }
+    public decimal Quantity { get; set; }
+    public decimal QuantityPerLayer { get; set; }
+    public decimal SeparatorQuantityPerLayer { get; set; }
+    public Guid? ProductId { get; set; }
+    public Product? Product { get; set; }
+    public Guid? UOMId { get; set; }
+    public UOM? UOM { get; set; }
+    public Guid? SeparatorProductId { get; set; }
+    public Product? SeparatorProduct { get; set; }
+    public Guid? SeparatorUOMId { get; set; }
+    public UOM? SeparatorUOM { get; set; }
+}

@@ -1,0 +1,12 @@
+namespace Shared.Data.Entities;
+
+public class ProductPackagingLine : BaseEntity
+{
+    public Guid ProductPackagingId { get; set; }
+    public ProductPackaging? ProductPackaging { get; set; }
+    public decimal Quantity { get; set; }
+    public Guid? UOMId { get; set; }
+    public UOM? UOM { get; set; }
+    public Guid? ProductId { get; set; }
+    public Product? Product { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Data.Entities;
+
+public class UOMCategory : BaseEntity
+{
+    public ICollection<UOM> UOMs { get; set; } = [];
+}

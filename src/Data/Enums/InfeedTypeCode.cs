@@ -1,0 +1,7 @@
+namespace Shared.Data.Enums;
+
+public enum InfeedTypeCode
+{
+    Inline,
+    Offline
+}

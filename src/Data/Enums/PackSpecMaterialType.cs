@@ -1,0 +1,8 @@
+namespace Shared.Data.Enums;
+
+public enum PackSpecMaterialType
+{
+    Pallet,
+    Box,
+    Tray
+}

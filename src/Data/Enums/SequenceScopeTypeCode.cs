@@ -1,0 +1,8 @@
+namespace Shared.Data.Enums;
+
+public enum SequenceScopeTypeCode
+{
+    WAREHOUSE,
+    PACKING_CENTER,
+    SERIES
+}
