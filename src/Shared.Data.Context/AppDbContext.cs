@@ -1,9 +1,11 @@
 namespace Shared.Data.DbContexts;
 
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Migrations;
 using Shared.Data.Configurations;
 using Shared.Data.Entities;
 using Shared.Data.Interceptors;
+using Shared.Data.Migrations;
 using Shared.Data.Seeds;
 
 
@@ -121,6 +123,7 @@ public sealed class AppDbContext : DbContext
     protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
     {
         optionsBuilder.AddInterceptors(new TimestampsSaveChangesInterceptor());
+        optionsBuilder.ReplaceService<IMigrationsAssembly, ContextMigrationsAssembly>();
     }
 
     /// <summary>
