@@ -10,15 +10,23 @@ namespace Shared.Data.Tests;
 /// </summary>
 public sealed class TestDatabase : IDisposable
 {
+    /// <summary>Every call of the migration service sets the static SqlKataManager: these tests run one at a time.</summary>
+    public const string Collection = "SqlKataManager";
+
     private readonly DirectoryInfo _folder = Directory.CreateTempSubdirectory("shared-data-");
 
-    public string Path => System.IO.Path.Combine(_folder.FullName, "test.db");
-
     public AppDbContext CreateContext() =>
-        new(new DbContextOptionsBuilder<AppDbContext>().UseSqlite($"Data Source={Path}").Options);
+        new(new DbContextOptionsBuilder<AppDbContext>().UseSqlite($"Data Source={Path.Combine(_folder.FullName, "test.db")}").Options);
 
     public static EfCoreMigrationService CreateService(AppDbContext context) =>
         new(context, NullLogger<EfCoreMigrationService>.Instance);
+
+    public AppDbContext CreateMigratedContext()
+    {
+        AppDbContext context = CreateContext();
+        CreateService(context).ApplyPendingMigrations();
+        return context;
+    }
 
     public void Dispose() => _folder.Delete(recursive: true);
 }
