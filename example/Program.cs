@@ -7,7 +7,7 @@ using Shared.Data.Services;
 using SqlKata.Execution;
 
 // A caller of Shared.Data: opens a SQLite database file and runs one migration command on it.
-if (args.Length < 2)
+if (args.Length < 2 || (args[1] is "rollback" or "rollback-to" && args.Length < 3))
 {
     Console.Error.WriteLine("usage: <database file> migrate | rollback <steps> | rollback-to <migration>");
     return 2;

@@ -32,6 +32,7 @@ public sealed class MigrationServiceTests : IDisposable
         Assert.Equal(250, context.Countries.Count());
         Assert.Equal(52, context.DocumentTypeDocumentStatusMappings.Count());
         Assert.Equal("Produção", context.Locations.Single(l => l.Id == Location.ProductionId).Name);
+        Assert.Null(context.Users.Single().PinCode);
 
         service.ApplyPendingMigrations();
 

@@ -10,8 +10,8 @@ internal static class UserSeed
         modelBuilder.Entity<User>().HasData(
             new User
             {
-                Id = Guid.Parse("260C73B7-8CA5-4396-9556-E91DD27FF16A"),
-                PinCode = "1234"
+                // Seeded without a PIN, so no install has a known default one.
+                Id = Guid.Parse("260C73B7-8CA5-4396-9556-E91DD27FF16A")
             }
             );
     }
