@@ -30,7 +30,6 @@ public sealed class EfCoreMigrationService(AppDbContext dbContext, ILogger<EfCor
         string? provider = database.ProviderName?.Split('.').Last();
 
         DbConnection connection = database.GetDbConnection();
-        string? connStr = database.GetConnectionString();
 
         // Determine database name by provider
         string dbName = provider switch
@@ -125,7 +124,6 @@ public sealed class EfCoreMigrationService(AppDbContext dbContext, ILogger<EfCor
             throw new InvalidOperationException("No applied migrations to rollback.");
 
         // If more steps requested than available, rollback to the beginning (a special target "0" can be used)
-        string current = applied.Last();
         int idx = applied.Count - 1;
         int target = idx - steps;
         List<string> migrationsToRevert = target >= 0
@@ -136,7 +134,7 @@ public sealed class EfCoreMigrationService(AppDbContext dbContext, ILogger<EfCor
         foreach (string item in migrationsToRevert.AsEnumerable().Reverse())
         {
             int prevIdx = applied.IndexOf(item) - 1;
-            string prev = prevIdx >= 0 ? applied[prevIdx] : "0";
+            string prev = prevIdx >= 0 ? applied[prevIdx] : Migration.InitialDatabase;
             Console.WriteLine($"A reverter {item}");
             migrator.Migrate(prev);
         }
